@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class BusSelectionScript : MonoBehaviour {
+
+	public static int currentCarNo=1;
+
+}
